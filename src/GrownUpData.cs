@@ -10,3 +10,8 @@ public class GrownUpData
 	public string CacheVersion;
 	public GrownUpLanguage[] GrownUpStuff;
 }
+
+[Serializable]
+public class GrownUpLanguage
+{
+}

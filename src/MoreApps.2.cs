@@ -32,3 +32,8 @@ public class MoreAppsComponents
     /// </summary>
     public List<Texture2D> m_Banners = new List<Texture2D>();
 }
+
+[System.Serializable]
+public class ClickBanner
+{
+}

@@ -10,7 +10,7 @@ public class MoreApps : MonoBehaviour {
 
 	public Image m_Sprite;
 
-	public AppInfo m_Info;
+	public MoreAppsInfo m_Info;
 
 	protected virtual void SaveFile(string path, byte[] bytes, string name)
 	{

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class SideBanner : MonoBehaviour
+{
+    public void ShowBanners()
+    {
+        gameObject.SetActive(true);
+    }
+}
